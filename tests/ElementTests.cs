@@ -1,9 +1,15 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using ElementGeneric.Converter;
 using openElement.WebElement;
 using openElement.WebElement.Elements.ElementBase;
 using Xunit;
 
 public class ElementTests
 {
+	static readonly Attribute[] Listed = { BrowsableAttribute.Yes };
+
 	[Fact]
 	public void PlacedElementKeepsItsPlaceAndStartsAtItsDefaults()
 	{
@@ -26,5 +32,24 @@ public class ElementTests
 		EGObj_ListImage picture = new EGObj_ListImage(element);
 		Assert.Null(picture.Images);
 		Assert.Equal(Enum_EGObj_ListImage_Align.Center, picture.Align);
+	}
+
+	[Fact]
+	public void SheetListsSettingsUnderTheirResourceTextsAndTakesEnumNames()
+	{
+		EGf8c88e12 element = new EGf8c88e12("slideshow1", new Page(), "public", "private");
+		PropertyDescriptorCollection sheet = TypeDescriptor.GetProperties(element, Listed);
+		Assert.Equal(new[] { "About", "Images", "Overlay", "OverlayOpacity", "Loading", "Transition", "Trans_Type", "Delay", "Element", "No_Editor" }, sheet.Cast<PropertyDescriptor>().Select(property => property.Name));
+		Assert.All(sheet.Cast<PropertyDescriptor>(), property => Assert.DoesNotContain("_", property.DisplayName + property.Category + property.Description));
+		Assert.Equal("Overlay opacity", sheet["OverlayOpacity"].DisplayName);
+		Assert.Equal("Overlay", sheet["OverlayOpacity"].Category);
+		Assert.Equal("", sheet["Trans_Type"].Description);
+		Assert.Same(element, sheet["About"].GetValue(element));
+		PropertyDescriptor overlay = sheet["Overlay"];
+		Assert.IsType<TConvEnumeration>(overlay.Converter);
+		Assert.Equal(15, overlay.Converter.GetStandardValues().Count);
+		overlay.SetValue(element, overlay.Converter.ConvertFromInvariantString("Grid2"));
+		Assert.Equal(Enum_EGf8c88e12_Overlay.Grid2, element.Overlay);
+		Assert.ThrowsAny<Exception>(() => overlay.Converter.ConvertFromInvariantString("Nope"));
 	}
 }
