@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using openElement.WebElement;
 
 /// <summary>
 /// Does the editor's part: places the slideshow on a new page, sets each Name=Value argument
-/// through the property sheet, and prints the sheet.
+/// through the property sheet, adds a picture for each other argument (its path), and prints the
+/// sheets. A Name=Value after a picture sets that picture's setting.
 /// </summary>
 public static class Program
 {
@@ -13,11 +15,22 @@ public static class Program
 	public static int Main(string[] args)
 	{
 		EGf8c88e12 element = new EGf8c88e12("slideshow1", new Page(), "public", "private");
+		object target = element;
 		foreach (string arg in args)
 		{
 			int equals = arg.IndexOf('=');
-			string name = arg.Substring(0, Math.Max(equals, 0));
-			PropertyDescriptor property = TypeDescriptor.GetProperties(element, Listed)[name];
+			if (equals < 0)
+			{
+				EGObj_ListImage picture = new EGObj_ListImage(element);
+				if (element.Images == null)
+				{
+					element.Images = new List<EGObj_ListImage>();
+				}
+				element.Images.Add(picture);
+				target = picture;
+			}
+			string name = equals < 0 ? "Images" : arg.Substring(0, equals);
+			PropertyDescriptor property = TypeDescriptor.GetProperties(target, Listed)[name];
 			if (property == null)
 			{
 				Console.WriteLine("{0}: the sheet lists no such setting", arg);
@@ -25,7 +38,7 @@ public static class Program
 			}
 			try
 			{
-				property.SetValue(element, property.Converter.ConvertFromInvariantString(arg.Substring(equals + 1)));
+				property.SetValue(target, property.Converter.ConvertFromInvariantString(arg.Substring(equals + 1)));
 			}
 			catch (Exception)
 			{
@@ -35,6 +48,11 @@ public static class Program
 		}
 		Console.WriteLine("{0} {1} {2}", element.GetType().Name, element.ID, element.ElementType);
 		Print(element);
+		for (int i = 0; element.Images != null && i < element.Images.Count; i++)
+		{
+			Console.WriteLine("Picture {0}", i + 1);
+			Print(element.Images[i]);
+		}
 		return 0;
 	}
 

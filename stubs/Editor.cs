@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;
+using System.Globalization;
 using System.Reflection;
 using System.Resources;
 using ElementGeneric.Helpers;
@@ -289,10 +290,28 @@ namespace ElementGeneric.Converter
 
 namespace openElement.WebElement.Editors.Converter
 {
+	using openElement.WebElement.LinksManager;
+
 	/// <summary>
 	/// Turns a file's path into a Link, and a Link back into its path.
 	/// </summary>
 	public class TConvLinkFile : TypeConverter
 	{
+		public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+		{
+			return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
+		}
+
+		public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
+		{
+			string path = value as string;
+			return path != null ? new Link(path) : base.ConvertFrom(context, culture, value);
+		}
+
+		public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
+		{
+			Link link = value as Link;
+			return link != null && destinationType == typeof(string) ? link.Path : base.ConvertTo(context, culture, value, destinationType);
+		}
 	}
 }

@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using ElementGeneric.Converter;
 using openElement.WebElement;
+using openElement.WebElement.Editors.Converter;
+using openElement.WebElement.LinksManager;
 using openElement.WebElement.Elements.ElementBase;
 using Xunit;
 
@@ -51,5 +56,45 @@ public class ElementTests
 		overlay.SetValue(element, overlay.Converter.ConvertFromInvariantString("Grid2"));
 		Assert.Equal(Enum_EGf8c88e12_Overlay.Grid2, element.Overlay);
 		Assert.ThrowsAny<Exception>(() => overlay.Converter.ConvertFromInvariantString("Nope"));
+	}
+
+	[Fact]
+	public void PictureSheetTakesAPathAndAnAlignment()
+	{
+		EGObj_ListImage picture = new EGObj_ListImage(new EGf8c88e12("slideshow1", new Page(), "public", "private"));
+		PropertyDescriptorCollection sheet = TypeDescriptor.GetProperties(picture, Listed);
+		Assert.Equal(new[] { "Images", "Align", "Valign" }, sheet.Cast<PropertyDescriptor>().Select(property => property.Name));
+		Assert.Equal("Vertical align", sheet["Valign"].DisplayName);
+		Assert.Equal("Picture", sheet["Valign"].Category);
+		PropertyDescriptor images = sheet["Images"];
+		Assert.IsType<TConvLinkFile>(images.Converter);
+		images.SetValue(picture, images.Converter.ConvertFromInvariantString("shore.jpg"));
+		Assert.Equal("shore.jpg", picture.Images.Path);
+		Assert.Equal("shore.jpg", images.Converter.ConvertToInvariantString(picture.Images));
+		sheet["Align"].SetValue(picture, sheet["Align"].Converter.ConvertFromInvariantString("Left"));
+		Assert.Equal(Enum_EGObj_ListImage_Align.Left, picture.Align);
+		Assert.Equal(Enum_EGObj_ListImage_Valign.Center, picture.Valign);
+	}
+
+	[Fact]
+	public void SavedElementComesBackWhole()
+	{
+		EGf8c88e12 element = new EGf8c88e12("slideshow1", new Page(), "public", "private");
+		element.Delay = 4000;
+		element.Overlay = Enum_EGf8c88e12_Overlay.Grid2;
+		element.Images = new List<EGObj_ListImage> { new EGObj_ListImage(element), new EGObj_ListImage(element) };
+		element.Images[0].Images = new Link("shore.jpg");
+		element.Images[0].Align = Enum_EGObj_ListImage_Align.Left;
+		element.Images[1].Images = new Link("hills.jpg");
+		element.Images[1].Valign = Enum_EGObj_ListImage_Valign.Bottom;
+		MemoryStream stream = new MemoryStream();
+		new BinaryFormatter().Serialize(stream, element);
+		stream.Position = 0;
+		EGf8c88e12 opened = (EGf8c88e12)new BinaryFormatter().Deserialize(stream);
+		Assert.Equal("slideshow1", opened.ID);
+		Assert.Equal(4000, opened.Delay);
+		Assert.Equal(0.5, opened.OverlayOpacity);
+		Assert.Equal(Enum_EGf8c88e12_Overlay.Grid2, opened.Overlay);
+		Assert.Equal(new[] { "shore.jpg Left Center", "hills.jpg Center Bottom" }, opened.Images.Select(picture => picture.Images.Path + " " + picture.Align + " " + picture.Valign));
 	}
 }
