@@ -56,6 +56,10 @@ public class ElementTests
 		overlay.SetValue(element, overlay.Converter.ConvertFromInvariantString("Grid2"));
 		Assert.Equal(Enum_EGf8c88e12_Overlay.Grid2, element.Overlay);
 		Assert.ThrowsAny<Exception>(() => overlay.Converter.ConvertFromInvariantString("Nope"));
+		PropertyDescriptor delay = sheet["Delay"];
+		delay.SetValue(element, delay.Converter.ConvertFromInvariantString(""));
+		Assert.Null(element.Delay);
+		Assert.Null(sheet["Speed"]);
 	}
 
 	[Fact]
